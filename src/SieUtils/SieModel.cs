@@ -1,3 +1,5 @@
+using Draravo.IO.SieWriter.Generated;
+using SieWriter;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

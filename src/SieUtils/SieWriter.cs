@@ -1,4 +1,6 @@
 using Draravo;
+using Draravo.IO.SieWriter.Generated;
+using SieWriter;
 using System;
 using System.IO;
 using System.Text;

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Serialization;
+using Draravo.IO.SieWriter.Generated;
 
 namespace SieWriter
 {

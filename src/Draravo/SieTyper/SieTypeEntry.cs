@@ -1,3 +1,6 @@
+using Draravo.IO.SieWriter.Generated;
+using SieWriter;
+
 #pragma warning disable 1591
 
 namespace Draravo.SieTyper {
@@ -275,12 +278,12 @@ namespace Draravo.SieTyper {
 
             if (le.Kstnr != null)
             {
-                var orTypePlats = new ObjectReferenceType(Draravo.Specpaket.DIM.Kostnadsplats, le.Kstnr);
+                var orTypePlats = new ObjectReferenceType(Draravo.Specpaket.DIM.KOSTNADSSTALLE, le.Kstnr);
                 this.AddObjectReference(orTypePlats);
             }
             if (le.Projnr != null)
             {
-                var orTypeProj = new ObjectReferenceType(Draravo.Specpaket.DIM.Projekt, le.Projnr);
+                var orTypeProj = new ObjectReferenceType(Draravo.Specpaket.DIM.PROJEKT, le.Projnr);
                 this.AddObjectReference(orTypeProj);
             }
 

@@ -1,3 +1,6 @@
+using Draravo.SieTyper;
+using SieWriter;
+
 namespace Draravo.IO.SieWriter.Generated
 {
     /// <remarks/>

@@ -1,3 +1,4 @@
+using SieWriter;
 using System;
 using Draravo;
 

@@ -90,29 +90,26 @@ namespace SieUtils
             //Create new dimension typ Kostnadsst
             TextCallback("Exporterar kostnadsställen");
             ProgressCallback(20);
-            // The Sie constructor already adds dimensions 1 and 6 with empty object lists, so
-            // AddDimension appends a second dimension with each of these ids rather than filling
-            // the existing ones.
-            DimensionType costUnitDimension = new DimensionType(1, "Kostnadsställe");
+            // The Sie constructor adds dimensions 1 and 6 with empty object lists; the cost units
+            // and the projects fill those two.
+            DimensionType costUnitDimension = siemodel.Dimensions[0];
 
             //Get all costUnits from Draravo
             foreach (var c in api.CostUnits)
             {
                 costUnitDimension.AddObject(new ObjectType1(c));
             }
-            siemodel.AddDimension(costUnitDimension);
 
             //Create new dimension project
             TextCallback("Exporterar projekt");
             ProgressCallback(30);
-            DimensionType projectDimension = new DimensionType(6, "Projekt");
+            DimensionType projectDimension = siemodel.Dimensions[1];
 
             //Get all projects from Draravo
             foreach (var p in api.Projects)
             {
                 projectDimension.AddObject(new ObjectType1(p));
             }
-            siemodel.AddDimension(projectDimension);
 
             //Populate journals
             TextCallback("Exporterar verifikationer");

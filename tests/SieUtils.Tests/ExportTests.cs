@@ -74,6 +74,23 @@ namespace SieUtils.Tests
         }
 
         [Fact]
+        public void ExportFillsTheTwoDimensionsOnce()
+        {
+            XDocument x = Company().Export();
+
+            Assert.Equal(new[] { "1", "6" }, Ids(x, "Dimension"));
+            Assert.Equal(new[] { "10", "P1" }, x.Descendants(Ns + "Dimension").Select(d => (string)d.Element(Ns + "Object").Attribute("id")));
+        }
+
+        [Fact]
+        public void APaidSupplierInvoiceHasNoClosingBalance()
+        {
+            var invoice = new SupplierInvoiceType(Company().Api.SupplierInvoices[0][0]);
+
+            Assert.Equal(new[] { ItemsChoiceType4.OpeningBalance }, invoice.Balances[0].ItemsElementName);
+        }
+
+        [Fact]
         public void SignedFileFailsVerificationOnceAValueChanges()
         {
             string path = Path.GetTempFileName();

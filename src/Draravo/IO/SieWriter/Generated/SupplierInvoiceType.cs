@@ -74,7 +74,7 @@ namespace Draravo.IO.SieWriter.Generated
                 }
             }
 
-            DualAmount amount2 = i.OpeningBalance();
+            DualAmount amount2 = i.ClosingBalance();
             BaseBalanceType bb2 = new BaseBalanceType();
             bb2.amount = amount2.Amount;
             bb2.month = fy.End.ToString("yyyy-MM");

@@ -75,9 +75,10 @@ namespace SieUtils.Tests
             }
         }
 
+        /// <summary>The attribute of each such element that has it, wrapper elements left out.</summary>
         public static string[] Ids(XContainer x, string element, string attribute = "id")
         {
-            return x.Descendants(Ns + element).Select(e => (string)e.Attribute(attribute)).ToArray();
+            return x.Descendants(Ns + element).Select(e => (string)e.Attribute(attribute)).Where(id => id != null).ToArray();
         }
     }
 }

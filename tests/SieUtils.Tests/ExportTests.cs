@@ -68,7 +68,7 @@ namespace SieUtils.Tests
             Assert.Equal(new[] { "1", "2" }, Ids(x, "JournalEntry"));
             Assert.Equal(new[] { "7" }, Ids(x, "CustomerInvoice"));
             Assert.Equal(new[] { "7" }, Ids(x, "SupplierInvoice"));
-            Assert.Equal(new[] { "K1", "L1" }, Ids(x, "Customer").Concat(Ids(x, "Supplier")).Where(id => id != null));
+            Assert.Equal(new[] { "K1", "L1" }, Ids(x, "Customer").Concat(Ids(x, "Supplier")));
             Assert.Equal(new ushort[] { 10, 20, 30, 40, 50, 60, 70, 80, 90 }, progress);
             Assert.Equal(9, texts.Count);
         }

@@ -24,11 +24,11 @@ namespace XmlDSIG
         {
             var cert = GetCertificate();
             SignXml(xmlDoc, cert);
-            // Indenting on save adds whitespace only where none was preserved; text inside signed
-            // content must not change after signing or verification fails.
+            // Saved without indenting: text inside signed content must not change after signing
+            // or verification fails.
             var config = new XmlWriterSettings
             {
-                Indent = true,
+                Indent = false,
                 IndentChars = "  ",
                 NewLineChars = "\r\n",
                 NewLineHandling = NewLineHandling.Replace,

@@ -95,14 +95,14 @@ namespace SieUtils.Tests
         {
             string path = Path.GetTempFileName();
             var source = new XmlDocument { PreserveWhitespace = true };
-            source.LoadXml("<sie xmlns=\"http://www.sie.se/sie5\">\n  <Account id=\"1930\" amount=\"100\" />\n</sie>");
+            source.LoadXml("<sie xmlns=\"http://www.sie.se/sie5\"><Account id=\"1930\" amount=\"100\" /></sie>");
             XmlDSIG.SignXML.Sign(source, path);
 
             var doc = new XmlDocument { PreserveWhitespace = true };
             doc.Load(path);
             File.Delete(path);
             Assert.True(Verifies(doc));
-            doc.DocumentElement.FirstChild.NextSibling.Attributes["amount"].Value = "101";
+            doc.DocumentElement.FirstChild.Attributes["amount"].Value = "101";
             Assert.False(Verifies(doc));
         }
 

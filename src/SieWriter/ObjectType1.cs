@@ -18,16 +18,10 @@ namespace SieWriter
 		{
 		}
 
-		public ObjectType1(Draravo.CostUnit c)
+		public ObjectType1(Draravo.DimensionObject o)
 		{
-			id = c.Id;
-			name = c.Name;
-		}
-
-		public ObjectType1(Draravo.Project p)
-		{
-			id = p.Id;
-			name = p.Name;
+			id = o.Id;
+			name = o.Name;
 		}
 
 		/// <remarks/>

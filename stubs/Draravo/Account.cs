@@ -35,16 +35,19 @@ namespace Draravo
         }
     }
 
-    public class CostUnit
+    /// <summary>An object of a dimension: a cost unit or a project.</summary>
+    public abstract class DimensionObject
     {
         public string Id { get; set; }
         public string Name { get; set; }
     }
 
-    public class Project
+    public class CostUnit : DimensionObject
     {
-        public string Id { get; set; }
-        public string Name { get; set; }
+    }
+
+    public class Project : DimensionObject
+    {
     }
 
     public class FiscalYear

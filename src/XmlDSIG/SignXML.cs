@@ -56,10 +56,9 @@ namespace XmlDSIG
 
         public static void SignXml(XmlDocument xmlDoc, X509Certificate2 cert)
         {
-            // The cast throws if the certificate's private key is not an RSACryptoServiceProvider,
-            // and cert.PrivateKey is null when the certificate carries no private key, which the
-            // check below turns into an exception.
-            RSA Key = (RSACryptoServiceProvider)cert.PrivateKey;
+            // GetRSAPrivateKey takes any RSA implementation of the key; it is null when the
+            // certificate carries no private key, which the check below turns into an exception.
+            RSA Key = cert.GetRSAPrivateKey();
 
             // Check arguments.
             if (xmlDoc == null)

@@ -48,11 +48,10 @@ namespace SieUtils
             // attributes, or the elements are written in a different namespace.
             XmlSerializer xmlSer = new XmlSerializer(typeof(Sie), "http://www.sie.se/sie5");
 
-            Encoding utf8 = Encoding.GetEncoding("UTF-8");
             var ms = new MemoryStream();
             // leaveOpen is true so closing the writer flushes the UTF-8 text into the MemoryStream
             // without disposing it; the stream is then rewound for signing.
-            using (var x = new StreamWriter(ms, utf8, 1000, true))
+            using (var x = new StreamWriter(ms, Encoding.GetEncoding("UTF-8"), 1000, true))
             {
                 xmlSer.Serialize(x, siemodel);
                 x.Close();
@@ -127,8 +126,7 @@ namespace SieUtils
             ProgressCallback(50);
             foreach (var c in api.CustomerInvoices)
             {
-                var customer = new CustomerInvoicesType(c);
-                siemodel.AddCustomerInvoices(customer);
+                siemodel.AddCustomerInvoices(new CustomerInvoicesType(c));
             }
 
             //Populate supplier invoices
@@ -136,8 +134,7 @@ namespace SieUtils
             ProgressCallback(60);
             foreach (var s in api.SupplierInvoices)
             {
-                var supplierModel = new SupplierInvoicesType(s);
-                siemodel.AddSupplierInvoices(supplierModel);
+                siemodel.AddSupplierInvoices(new SupplierInvoicesType(s));
             }
 
             //Populate Customers
@@ -145,8 +142,7 @@ namespace SieUtils
             ProgressCallback(70);
             foreach (var c in api.Customers)
             {
-                var customer = new CustomerType(c);
-                siemodel.AddCustomer(customer);
+                siemodel.AddCustomer(new CustomerType(c));
             }
 
             //Populate Suppliers
@@ -154,12 +150,9 @@ namespace SieUtils
             ProgressCallback(80);
             foreach (var s in api.Suppliers)
             {
-                var supplierModel = new SupplierType(s);
-                siemodel.AddSupplier(supplierModel);
+                siemodel.AddSupplier(new SupplierType(s));
             }
 
-            var accountAggregations = new AccountAggregationType();
-            
             //Populate attachments if found
             if (attachments)
             {
@@ -167,8 +160,7 @@ namespace SieUtils
                 ProgressCallback(90);
                 foreach (var a in api.Documents)
                 {
-                    var embeddedfile = new EmbeddedFileType(a);
-                    siemodel.AddDocument(embeddedfile);
+                    siemodel.AddDocument(new EmbeddedFileType(a));
                 }
             }
         }

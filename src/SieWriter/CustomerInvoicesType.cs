@@ -22,8 +22,7 @@ namespace SieWriter
 
 			foreach (Draravo.CustomerInvoice i in r)
 			{
-				var item = new CustomerInvoiceType(i);
-				AddItem(item);
+				AddItem(new CustomerInvoiceType(i));
 			}
 		}
 

@@ -49,9 +49,7 @@ namespace SieWriter
 
 			foreach (JournalEntry cb in je.CorrectedBy)
 			{
-				var a = new CorrectedByType(cb, je.Rekar.ToString());
-				
-				AddCorrectedBy(a);
+				AddCorrectedBy(new CorrectedByType(cb, je.Rekar.ToString()));
 			}
 
 			if (je.Locked && !je.HasDifferentLedgerDates)
@@ -384,8 +382,7 @@ namespace SieWriter
 			// rekar for cb is different from the journal entry it's corrected
 			if (cb.Rekar.ToString() != rekar)
 			{
-				var x = new Draravo.CommonTypes.Manad(cb.Rekar);
-				fiscalYearId = x.StartDatum.ToString("yyyy-MM");
+				fiscalYearId = new Draravo.CommonTypes.Manad(cb.Rekar).StartDatum.ToString("yyyy-MM");
 			}
 		}
 

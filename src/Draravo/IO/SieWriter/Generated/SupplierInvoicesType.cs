@@ -28,8 +28,7 @@ namespace Draravo.IO.SieWriter.Generated
             this.name = r.Name;
 
             foreach (SupplierInvoice i in r) {
-                SupplierInvoiceType item = new SupplierInvoiceType(i);
-                this.AddItem(item);
+                this.AddItem(new SupplierInvoiceType(i));
             }
         }
 

@@ -51,10 +51,10 @@ namespace SieUtils
             var ms = new MemoryStream();
             // leaveOpen is true so closing the writer flushes the UTF-8 text into the MemoryStream
             // without disposing it; the stream is then rewound for signing.
-            using (var x = new StreamWriter(ms, Encoding.GetEncoding("UTF-8"), 1000, true))
+            using (var writer = new StreamWriter(ms, Encoding.GetEncoding("UTF-8"), 1000, true))
             {
-                xmlSer.Serialize(x, siemodel);
-                x.Close();
+                xmlSer.Serialize(writer, siemodel);
+                writer.Close();
 
                 ms.Seek(0, System.IO.SeekOrigin.Begin);
                 SignXML.Sign(ms, fileName);

@@ -57,17 +57,17 @@ namespace SieWriter
 
 			var fy = i.Context.PrimaryFiscalYear;
 
-			BaseBalanceType s = new BaseBalanceType();
-			s.amount = i.OpeningBalance().Amount;
-			s.month = fy.Start.ToString("yyyy-MM");
-			if (s.amount != 0)
-				b.AddItem(ItemsChoiceType4.OpeningBalance, s);
+			BaseBalanceType openingBalance = new BaseBalanceType();
+			openingBalance.amount = i.OpeningBalance().Amount;
+			openingBalance.month = fy.Start.ToString("yyyy-MM");
+			if (openingBalance.amount != 0)
+				b.AddItem(ItemsChoiceType4.OpeningBalance, openingBalance);
 			
-			BaseBalanceType e = new BaseBalanceType();
-			e.amount = i.ClosingBalance().Amount;
-			e.month = fy.End.ToString("yyyy-MM");
-			if (e.amount != 0)
-				b.AddItem(ItemsChoiceType4.ClosingBalance, e);
+			BaseBalanceType closingBalance = new BaseBalanceType();
+			closingBalance.amount = i.ClosingBalance().Amount;
+			closingBalance.month = fy.End.ToString("yyyy-MM");
+			if (closingBalance.amount != 0)
+				b.AddItem(ItemsChoiceType4.ClosingBalance, closingBalance);
 
 			AddBalances(b);
 		}

@@ -34,9 +34,9 @@ namespace Draravo.IO.SieWriter.Generated
             if (this.Items == null) {
                 this.Items = new ObjectReferenceType[1];
             } else {
-                ObjectReferenceType[] items1 = new ObjectReferenceType[this.Items.GetUpperBound(0) + 2];
-                this.Items.CopyTo(items1, 0);
-                this.Items = items1;
+                ObjectReferenceType[] items = new ObjectReferenceType[this.Items.GetUpperBound(0) + 2];
+                this.Items.CopyTo(items, 0);
+                this.Items = items;
             }
 
             this.Items[this.Items.GetUpperBound(0)] = item;

@@ -60,31 +60,31 @@ namespace Draravo.IO.SieWriter.Generated
 
             FiscalYear fy = i.Context.PrimaryFiscalYear;
 
-            DualAmount amount1 = i.OpeningBalance();
-            BaseBalanceType bb1 = new BaseBalanceType();
-            bb1.amount = amount1.Amount;
-            bb1.month = fy.Start.ToString("yyyy-MM");
-            if (bb1.amount != Decimal.Zero) {
-                b.AddItem(ItemsChoiceType4.OpeningBalance, bb1);
+            DualAmount openingAmount = i.OpeningBalance();
+            BaseBalanceType openingBalance = new BaseBalanceType();
+            openingBalance.amount = openingAmount.Amount;
+            openingBalance.month = fy.Start.ToString("yyyy-MM");
+            if (openingBalance.amount != Decimal.Zero) {
+                b.AddItem(ItemsChoiceType4.OpeningBalance, openingBalance);
                 if (i.Currency != null) {
                     ForeignCurrencyAmountType f = new ForeignCurrencyAmountType();
-                    f.amount = amount1.AmountInCurrency;
+                    f.amount = openingAmount.AmountInCurrency;
                     f.currency = i.Currency;
-                    bb1.ForeignCurrencyAmount = new ForeignCurrencyAmountType[] { f };
+                    openingBalance.ForeignCurrencyAmount = new ForeignCurrencyAmountType[] { f };
                 }
             }
 
-            DualAmount amount2 = i.ClosingBalance();
-            BaseBalanceType bb2 = new BaseBalanceType();
-            bb2.amount = amount2.Amount;
-            bb2.month = fy.End.ToString("yyyy-MM");
-            if (bb2.amount != Decimal.Zero) {
-                b.AddItem(ItemsChoiceType4.ClosingBalance, bb2);
+            DualAmount closingAmount = i.ClosingBalance();
+            BaseBalanceType closingBalance = new BaseBalanceType();
+            closingBalance.amount = closingAmount.Amount;
+            closingBalance.month = fy.End.ToString("yyyy-MM");
+            if (closingBalance.amount != Decimal.Zero) {
+                b.AddItem(ItemsChoiceType4.ClosingBalance, closingBalance);
                 if (i.Currency != null) {
                     ForeignCurrencyAmountType f = new ForeignCurrencyAmountType();
-                    f.amount = amount2.AmountInCurrency;
+                    f.amount = closingAmount.AmountInCurrency;
                     f.currency = i.Currency;
-                    bb2.ForeignCurrencyAmount = new ForeignCurrencyAmountType[] { f };
+                    closingBalance.ForeignCurrencyAmount = new ForeignCurrencyAmountType[] { f };
                 }
             }
 
